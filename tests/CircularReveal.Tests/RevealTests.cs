@@ -1,3 +1,4 @@
+using Android.Animation;
 using Android.App;
 using Android.Graphics;
 using Android.Runtime;
@@ -43,6 +44,109 @@ namespace CircularReveal.Tests
 			Assert.Equal (33f, values.Radius ());
 			var boxed = Assert.IsType<Java.Lang.Float> (ViewRevealManager.Reveal.Get ((Java.Lang.Object) values));
 			Assert.Equal (33f, boxed.FloatValue ());
+		}
+
+		[Fact]
+		public void Job3_AnAnimatorMovesTheRadiusAndTheManagerFollowsIt ()
+		{
+			var view = new View (Application.Context);
+			var values = new ViewRevealManager.RevealValues (view, 50, 60, 20f, 90f);
+			var manager = new Manager ();
+			var animator = manager.Animate (values);
+			Assert.IsType<ViewRevealManager.ChangeViewLayerTypeAdapter> (manager.Callback);
+			Assert.Same (values, manager.ValuesOf (animator));
+			Assert.False (manager.IsClipped (view));
+			Assert.Null (manager.ValuesOf (view));
+
+			animator.Start ();
+			Assert.Equal (20f, values.Radius ());
+			Assert.True (values.IsClipping);
+			Assert.True (manager.IsClipped (view));
+			Assert.Same (values, manager.ValuesOf (view));
+			Assert.Equal (LayerType.Hardware, view.LayerType);
+
+			animator.End ();
+			Assert.Equal (90f, values.Radius ());
+			Assert.False (values.IsClipping);
+			Assert.False (manager.IsClipped (view));
+			Assert.Null (manager.ValuesOf (view));
+			Assert.Equal (LayerType.None, view.LayerType);
+		}
+
+		[Fact]
+		public void Job4_TransformClipsTheCanvasToTheCircleWhileTheRevealRuns ()
+		{
+			var view = new View (Application.Context);
+			var values = new ViewRevealManager.RevealValues (view, 50, 60, 20f, 90f);
+			var manager = new Manager ();
+			var canvas = new Canvas ();
+			Assert.False (manager.Transform (canvas, view));
+			Assert.Equal (0, canvas.ClipBounds.Right);
+
+			manager.Animate (values).Start ();
+			Assert.True (manager.Transform (canvas, view));
+			var clip = canvas.ClipBounds;
+			Assert.Equal (new [] { 30, 40, 70, 80 }, new [] { clip.Left, clip.Top, clip.Right, clip.Bottom });
+
+			var transformation = new ViewRevealManager.PathTransformation ();
+			Assert.Same (Region.Op.Intersect, transformation.Op ());
+			transformation.Op (Region.Op.Difference);
+			Assert.Same (Region.Op.Difference, transformation.Op ());
+			values.Radius (5f);
+			Assert.True (transformation.Transform (canvas, view, values));
+			Assert.Equal (55, canvas.ClipBounds.Right);
+		}
+
+		[Fact]
+		public void Job5_TheJavaSideCallsTheCSharpOverridesBack ()
+		{
+			var view = new View (Application.Context);
+			var values = new ViewRevealManager.RevealValues (view, 50, 60, 20f, 90f);
+			var canvas = new Canvas ();
+			var vetoing = new Manager { Veto = true };
+			vetoing.Animate (values).Start ();
+			Assert.False (vetoing.Transform (canvas, view));
+			Assert.Equal (0, canvas.ClipBounds.Right);
+
+			var recording = new RecordingTransformation ();
+			var manager = new Manager (recording);
+			manager.Animate (values).Start ();
+			Assert.True (manager.Transform (canvas, view));
+			Assert.Same (values, recording.Values);
+
+			var asking = new AskingTransformation ();
+			Assert.True (asking.Transform (canvas, view, values));
+			Assert.Equal (1, asking.Asked);
+		}
+
+		class Manager : ViewRevealManager
+		{
+			public bool Veto;
+
+			public Manager ()
+			{
+			}
+
+			public Manager (IViewTransformation transformation) : base (transformation)
+			{
+			}
+
+			public Animator Animate (RevealValues values) => CreateAnimator (values);
+			public RevealValues ValuesOf (Animator animator) => GetValues (animator);
+			public RevealValues ValuesOf (View view) => GetValues (view);
+			public AnimatorListenerAdapter Callback => AnimatorCallback;
+			public override bool IsClipped (View view) => !Veto && base.IsClipped (view);
+		}
+
+		class AskingTransformation : ViewRevealManager.PathTransformation
+		{
+			public int Asked;
+
+			public override Region.Op Op ()
+			{
+				Asked++;
+				return base.Op ();
+			}
 		}
 
 		class RecordingTransformation : Java.Lang.Object, ViewRevealManager.IViewTransformation

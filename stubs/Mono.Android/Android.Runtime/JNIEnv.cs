@@ -67,6 +67,16 @@ namespace Android.Runtime
 			return JavaVM.MethodId (kls, name + signature);
 		}
 
+		public static IntPtr GetFieldID (IntPtr jclass, string name, string sig)
+		{
+			return JavaVM.Id (name);
+		}
+
+		public static int GetIntField (IntPtr jobject, IntPtr jfieldID)
+		{
+			return (int) JavaVM.Get (jobject) [JavaVM.Key (jfieldID)];
+		}
+
 		public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string sig)
 		{
 			return JavaVM.Id (name);
@@ -140,6 +150,11 @@ namespace Android.Runtime
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms)
 		{
 			return (float) JavaVM.Invoke (jobject, IntPtr.Zero, jmethod, parms);
+		}
+
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms)
+		{
+			return (int) JavaVM.Invoke (jobject, IntPtr.Zero, jmethod, parms);
 		}
 
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms)

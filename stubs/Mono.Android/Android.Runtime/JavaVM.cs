@@ -54,6 +54,7 @@ namespace Android.Runtime
 		static readonly Dictionary<string, JavaClass> classes = new Dictionary<string, JavaClass> ();
 		static readonly List<string> keys = new List<string> { null };
 		static readonly Dictionary<string, Type> bound = new Dictionary<string, Type> ();
+		static readonly Dictionary<(Type, string), Delegate> callbacks = new Dictionary<(Type, string), Delegate> ();
 		static int scanned;
 
 		static JavaVM ()
@@ -126,11 +127,38 @@ namespace Android.Runtime
 			return ToJni (jclass == IntPtr.Zero ? Call (target, key, values) : Run ((JavaClass) Get (jclass), target, key, values));
 		}
 
-		// A virtual call.
+		// A virtual call: a C# override of the method is called back through its connector with handles
+		// and primitives, else the Java code runs.
 		internal static object Call (object target, string key, params object [] args)
 		{
 			var o = (JavaObject) target;
-			return Run (o.Class, o, key, args);
+			var callback = o.Peer == null ? null : Callback (o.Peer.GetType (), key);
+			if (callback == null)
+				return Run (o.Class, o, key, args);
+			var jni = new object [] { IntPtr.Zero, o.Handle }.Concat (args.Select (ToJni)).ToArray ();
+			var result = callback.Method.Invoke (callback.Target, BindingFlags.DoNotWrapExceptions, null, jni, null);
+			return result is IntPtr handle ? Get (handle) : result;
+		}
+
+		// The connector's delegate for a method of a C# type that overrides a registered method, or that
+		// implements a registered interface method; null when the type has none.
+		static Delegate Callback (Type type, string key)
+		{
+			if (callbacks.TryGetValue ((type, key), out var callback))
+				return callback;
+			var flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+			var registered = type.GetMethods (flags).Where (m => !IsBound (m.DeclaringType)).Select (m => m.GetBaseDefinition ())
+				.Concat (type.GetInterfaces ().SelectMany (i => {
+					var map = type.GetInterfaceMap (i);
+					return map.InterfaceMethods.Where ((m, k) => !IsBound (map.TargetMethods [k].DeclaringType));
+				}))
+				.FirstOrDefault (m => m.GetCustomAttribute<RegisterAttribute> () is RegisterAttribute r && r.Name + r.Signature == key);
+			if (registered != null) {
+				var connector = registered.GetCustomAttribute<RegisterAttribute> ().Connector.Split (':');
+				var declaring = connector.Length > 1 ? Type.GetType (connector [1].Replace ('/', '+'), true) : registered.DeclaringType;
+				callback = (Delegate) declaring.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
+			}
+			return callbacks [(type, key)] = callback;
 		}
 
 		// The Java code of a class or of its nearest superclass that has it.

@@ -36,6 +36,16 @@ namespace Android.Views
 		{
 			Create ("(Landroid/content/Context;)V", new JValue (context));
 		}
+
+		public global::Android.Views.LayerType LayerType {
+			get { return (global::Android.Views.LayerType) JNIEnv.CallIntMethod (Handle, Method ("getLayerType", "()I")); }
+		}
+	}
+
+	public enum LayerType {
+		None = 0,
+		Software = 1,
+		Hardware = 2,
 	}
 }
 
@@ -46,6 +56,32 @@ namespace Android.Graphics
 
 		protected Canvas (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		public Canvas ()
+		{
+		}
+
+		public global::Android.Graphics.Rect ClipBounds {
+			get { return GetObject<global::Android.Graphics.Rect> (JNIEnv.CallObjectMethod (Handle, Method ("getClipBounds", "()Landroid/graphics/Rect;")), JniHandleOwnership.TransferLocalRef); }
+		}
+	}
+
+	[Register ("android/graphics/Rect", DoNotGenerateAcw=true)]
+	public sealed class Rect : global::Java.Lang.Object {
+
+		Rect (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public int Left { get { return Field ("left"); } }
+		public int Top { get { return Field ("top"); } }
+		public int Right { get { return Field ("right"); } }
+		public int Bottom { get { return Field ("bottom"); } }
+
+		int Field (string name)
+		{
+			return JNIEnv.GetIntField (Handle, JNIEnv.GetFieldID (JNIEnv.GetObjectClass (Handle), name, "I"));
 		}
 	}
 
@@ -62,6 +98,15 @@ namespace Android.Graphics
 			Op (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
 			}
+
+			public static global::Android.Graphics.Region.Op Intersect { get { return Value ("INTERSECT"); } }
+			public static global::Android.Graphics.Region.Op Difference { get { return Value ("DIFFERENCE"); } }
+
+			static global::Android.Graphics.Region.Op Value (string name)
+			{
+				var op = JNIEnv.FindClass ("android/graphics/Region$Op");
+				return GetObject<global::Android.Graphics.Region.Op> (JNIEnv.GetStaticObjectField (op, JNIEnv.GetStaticFieldID (op, name, "Landroid/graphics/Region$Op;")), JniHandleOwnership.TransferLocalRef);
+			}
 		}
 	}
 }
@@ -73,6 +118,16 @@ namespace Android.Animation
 
 		protected Animator (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		public void Start ()
+		{
+			JNIEnv.CallVoidMethod (Handle, Method ("start", "()V"));
+		}
+
+		public void End ()
+		{
+			JNIEnv.CallVoidMethod (Handle, Method ("end", "()V"));
 		}
 	}
 
