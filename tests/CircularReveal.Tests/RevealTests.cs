@@ -1,3 +1,4 @@
+using System;
 using Android.Animation;
 using Android.App;
 using Android.Graphics;
@@ -117,6 +118,28 @@ namespace CircularReveal.Tests
 			var asking = new AskingTransformation ();
 			Assert.True (asking.Transform (canvas, view, values));
 			Assert.Equal (1, asking.Asked);
+		}
+
+		[Fact]
+		public void Job6_TheJavaSideAsksACSharpRevealViewGroupForItsManager ()
+		{
+			var group = new Group { ViewRevealManager = new ViewRevealManager () };
+			var type = JNIEnv.FindClass ("io/evridex/animation/RevealViewGroup");
+			var get = JNIEnv.GetMethodID (type, "getViewRevealManager", "()Lio/evridex/animation/ViewRevealManager;");
+			var set = JNIEnv.GetMethodID (type, "setViewRevealManager", "(Lio/evridex/animation/ViewRevealManager;)V");
+			Assert.Equal (group.ViewRevealManager.Handle, JNIEnv.CallObjectMethod (group.Handle, get));
+			var other = new ViewRevealManager ();
+			JNIEnv.CallVoidMethod (group.Handle, set, new JValue (other));
+			Assert.Same (other, group.ViewRevealManager);
+
+			var view = new View (Application.Context);
+			var refused = Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IRevealViewGroup> (view.Handle, JniHandleOwnership.DoNotTransfer));
+			Assert.Contains ("'android.view.View'", refused.Message);
+		}
+
+		class Group : Java.Lang.Object, IRevealViewGroup
+		{
+			public ViewRevealManager ViewRevealManager { get; set; }
 		}
 
 		class Manager : ViewRevealManager

@@ -81,6 +81,10 @@ namespace Android.Runtime
 					&& (bool) Call (o ["transformation"], Transform, a [0], a [1], Targets (o).GetValueOrDefault ((JavaObject) a [1]))),
 				("overrideNativeAnimator()Z", (o, a) => false));
 			FindClass (Manager) ["REVEAL"] = New (Radius, "()V");
+
+			Define ("io/evridex/animation/RevealViewGroup", null, null,
+				("getViewRevealManager()L" + Manager + ";", null),
+				("setViewRevealManager(L" + Manager + ";)V", null));
 		}
 
 		static object Init (JavaObject manager, object transformation)
