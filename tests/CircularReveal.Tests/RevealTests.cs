@@ -11,11 +11,6 @@ namespace CircularReveal.Tests
 {
 	public class RevealTests
 	{
-		static ViewRevealManager.RevealValues NewValues (View view)
-		{
-			return new ViewRevealManager.RevealValues (view, 30, 40, 5f, 80f);
-		}
-
 		[Fact]
 		public void Job1_CreatesManagersOnTheJavaSide ()
 		{
@@ -31,7 +26,7 @@ namespace CircularReveal.Tests
 		public void Job2_RevealValuesAndTheRevealPropertyMoveTheRadius ()
 		{
 			var view = new View (Application.Context);
-			var values = NewValues (view);
+			var values = new ViewRevealManager.RevealValues (view, 30, 40, 5f, 80f);
 			Assert.Equal (5f, values.Radius ());
 			Assert.False (values.IsClipping);
 			Assert.Same (view, values.Target ());
