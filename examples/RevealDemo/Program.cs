@@ -1,6 +1,6 @@
 // RevealDemo: plays an app's part (views, canvases, a ViewRevealManager subclass, a C# IViewTransformation,
 // a C# IRevealViewGroup) and, through JNIEnv, the Java library's part for what is not bound; it runs on the
-// Mono.Android stand-in of stubs/ and prints what each job gave.
+// Mono.Android stand-in of stubs/ and prints what each part gave.
 using System;
 using System.Collections.Generic;
 using Android.Animation;

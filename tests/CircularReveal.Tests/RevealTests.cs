@@ -12,7 +12,7 @@ namespace CircularReveal.Tests
 	public class RevealTests
 	{
 		[Fact]
-		public void Job1_CreatesManagersOnTheJavaSide ()
+		public void CreatesManagersOnTheJavaSide ()
 		{
 			var transformation = new RecordingTransformation ();
 			foreach (var manager in new [] { new ViewRevealManager (), new ViewRevealManager (transformation) }) {
@@ -23,7 +23,7 @@ namespace CircularReveal.Tests
 		}
 
 		[Fact]
-		public void Job2_RevealValuesAndTheRevealPropertyMoveTheRadius ()
+		public void RevealValuesAndTheRevealPropertyMoveTheRadius ()
 		{
 			var view = new View (Application.Context);
 			var values = new ViewRevealManager.RevealValues (view, 30, 40, 5f, 80f);
@@ -43,7 +43,7 @@ namespace CircularReveal.Tests
 		}
 
 		[Fact]
-		public void Job3_AnAnimatorMovesTheRadiusAndTheManagerFollowsIt ()
+		public void AnAnimatorMovesTheRadiusAndTheManagerFollowsIt ()
 		{
 			var view = new View (Application.Context);
 			var values = new ViewRevealManager.RevealValues (view, 50, 60, 20f, 90f);
@@ -70,7 +70,7 @@ namespace CircularReveal.Tests
 		}
 
 		[Fact]
-		public void Job4_TransformClipsTheCanvasToTheCircleWhileTheRevealRuns ()
+		public void TransformClipsTheCanvasToTheCircleWhileTheRevealRuns ()
 		{
 			var view = new View (Application.Context);
 			var values = new ViewRevealManager.RevealValues (view, 50, 60, 20f, 90f);
@@ -94,7 +94,7 @@ namespace CircularReveal.Tests
 		}
 
 		[Fact]
-		public void Job5_TheJavaSideCallsTheCSharpOverridesBack ()
+		public void TheJavaSideCallsTheCSharpOverridesBack ()
 		{
 			var view = new View (Application.Context);
 			var values = new ViewRevealManager.RevealValues (view, 50, 60, 20f, 90f);
@@ -116,7 +116,7 @@ namespace CircularReveal.Tests
 		}
 
 		[Fact]
-		public void Job6_TheJavaSideAsksACSharpRevealViewGroupForItsManager ()
+		public void TheJavaSideAsksACSharpRevealViewGroupForItsManager ()
 		{
 			var group = new Group { ViewRevealManager = new ViewRevealManager () };
 			var type = JNIEnv.FindClass ("io/evridex/animation/RevealViewGroup");
